@@ -44,7 +44,6 @@ public class Form1Tests
         using (Form1 form = new Form1())
         {
             PictureBox cell = Cells(form)[0];
-            Color first = cell.BackColor;
             Color[] seen = new Color[4];
             for (int i = 0; i < seen.Length; i++)
             {
@@ -52,7 +51,7 @@ public class Form1Tests
                 Click(cell);
             }
             Assert.Equal(4, seen.Distinct().Count());
-            Assert.Equal(first, cell.BackColor);
+            Assert.Equal(seen[0], cell.BackColor);
         }
     }
 
