@@ -414,6 +414,8 @@ namespace rpgmapmaker
             cell.Location = new Point(x, y);
             cell.Size = new Size(32, 32);
             cell.BackColor = Tiles[0];
+            // A quick second click comes as DoubleClick, not Click: it steps the tile too.
+            cell.DoubleClick += (sender, e) => this.StepTile(cell);
             this.Controls.Add(cell);
             return cell;
         }

@@ -22,6 +22,12 @@ public class Form1Tests
         typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
     }
 
+    // Raises the box's DoubleClick, which a quick second click raises instead of Click.
+    private static void DoubleClick(PictureBox cell)
+    {
+        typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
+    }
+
     [Fact]
     public void ClickStepsOnlyThatCell()
     {
@@ -52,6 +58,10 @@ public class Form1Tests
             }
             Assert.Equal(4, seen.Distinct().Count());
             Assert.Equal(seen[0], cell.BackColor);
+
+            Click(cell);
+            DoubleClick(cell);
+            Assert.Equal(seen[2], cell.BackColor);
         }
     }
 
