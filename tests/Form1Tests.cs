@@ -16,16 +16,10 @@ public class Form1Tests
             .ToArray();
     }
 
-    // Raises the box's Click as a mouse click would, through Control.OnClick.
-    private static void Click(PictureBox cell)
+    // Raises the box's event as the mouse would, through Control's OnClick, or OnDoubleClick for a quick second click.
+    private static void Raise(PictureBox cell, string onEvent)
     {
-        typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
-    }
-
-    // Raises the box's DoubleClick, which a quick second click raises instead of Click.
-    private static void DoubleClick(PictureBox cell)
-    {
-        typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
+        typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(cell, new object[] { EventArgs.Empty });
     }
 
     [Fact]
@@ -37,7 +31,7 @@ public class Form1Tests
             for (int i = 0; i < cells.Length; i++)
             {
                 Color[] before = cells.Select(c => c.BackColor).ToArray();
-                Click(cells[i]);
+                Raise(cells[i], "OnClick");
                 for (int j = 0; j < cells.Length; j++)
                     Assert.True((i == j) != (cells[j].BackColor == before[j]), "cell " + (238 + j) + " after a click on " + (238 + i));
             }
@@ -54,13 +48,13 @@ public class Form1Tests
             for (int i = 0; i < seen.Length; i++)
             {
                 seen[i] = cell.BackColor;
-                Click(cell);
+                Raise(cell, "OnClick");
             }
             Assert.Equal(4, seen.Distinct().Count());
             Assert.Equal(seen[0], cell.BackColor);
 
-            Click(cell);
-            DoubleClick(cell);
+            Raise(cell, "OnClick");
+            Raise(cell, "OnDoubleClick");
             Assert.Equal(seen[2], cell.BackColor);
         }
     }
