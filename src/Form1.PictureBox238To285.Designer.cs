@@ -10,12 +10,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox238_Click;
+                global::System.EventHandler handler = PictureBox238_Click;
                 if (_PictureBox238 != null)
-                    _PictureBox238.Click -= value1;
+                    _PictureBox238.Click -= handler;
                 _PictureBox238 = value;
                 if (_PictureBox238 != null)
-                    _PictureBox238.Click += value1;
+                    _PictureBox238.Click += handler;
             }
         }
 
@@ -27,12 +27,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox239_Click;
+                global::System.EventHandler handler = PictureBox239_Click;
                 if (_PictureBox239 != null)
-                    _PictureBox239.Click -= value1;
+                    _PictureBox239.Click -= handler;
                 _PictureBox239 = value;
                 if (_PictureBox239 != null)
-                    _PictureBox239.Click += value1;
+                    _PictureBox239.Click += handler;
             }
         }
 
@@ -44,12 +44,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox240_Click;
+                global::System.EventHandler handler = PictureBox240_Click;
                 if (_PictureBox240 != null)
-                    _PictureBox240.Click -= value1;
+                    _PictureBox240.Click -= handler;
                 _PictureBox240 = value;
                 if (_PictureBox240 != null)
-                    _PictureBox240.Click += value1;
+                    _PictureBox240.Click += handler;
             }
         }
 
@@ -61,12 +61,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox241_Click;
+                global::System.EventHandler handler = PictureBox241_Click;
                 if (_PictureBox241 != null)
-                    _PictureBox241.Click -= value1;
+                    _PictureBox241.Click -= handler;
                 _PictureBox241 = value;
                 if (_PictureBox241 != null)
-                    _PictureBox241.Click += value1;
+                    _PictureBox241.Click += handler;
             }
         }
 
@@ -78,12 +78,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox242_Click;
+                global::System.EventHandler handler = PictureBox242_Click;
                 if (_PictureBox242 != null)
-                    _PictureBox242.Click -= value1;
+                    _PictureBox242.Click -= handler;
                 _PictureBox242 = value;
                 if (_PictureBox242 != null)
-                    _PictureBox242.Click += value1;
+                    _PictureBox242.Click += handler;
             }
         }
 
@@ -95,12 +95,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox243_Click;
+                global::System.EventHandler handler = PictureBox243_Click;
                 if (_PictureBox243 != null)
-                    _PictureBox243.Click -= value1;
+                    _PictureBox243.Click -= handler;
                 _PictureBox243 = value;
                 if (_PictureBox243 != null)
-                    _PictureBox243.Click += value1;
+                    _PictureBox243.Click += handler;
             }
         }
 
@@ -112,12 +112,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox244_Click;
+                global::System.EventHandler handler = PictureBox244_Click;
                 if (_PictureBox244 != null)
-                    _PictureBox244.Click -= value1;
+                    _PictureBox244.Click -= handler;
                 _PictureBox244 = value;
                 if (_PictureBox244 != null)
-                    _PictureBox244.Click += value1;
+                    _PictureBox244.Click += handler;
             }
         }
 
@@ -129,12 +129,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox245_Click;
+                global::System.EventHandler handler = PictureBox245_Click;
                 if (_PictureBox245 != null)
-                    _PictureBox245.Click -= value1;
+                    _PictureBox245.Click -= handler;
                 _PictureBox245 = value;
                 if (_PictureBox245 != null)
-                    _PictureBox245.Click += value1;
+                    _PictureBox245.Click += handler;
             }
         }
 
@@ -146,12 +146,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox246_Click;
+                global::System.EventHandler handler = PictureBox246_Click;
                 if (_PictureBox246 != null)
-                    _PictureBox246.Click -= value1;
+                    _PictureBox246.Click -= handler;
                 _PictureBox246 = value;
                 if (_PictureBox246 != null)
-                    _PictureBox246.Click += value1;
+                    _PictureBox246.Click += handler;
             }
         }
 
@@ -163,12 +163,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox247_Click;
+                global::System.EventHandler handler = PictureBox247_Click;
                 if (_PictureBox247 != null)
-                    _PictureBox247.Click -= value1;
+                    _PictureBox247.Click -= handler;
                 _PictureBox247 = value;
                 if (_PictureBox247 != null)
-                    _PictureBox247.Click += value1;
+                    _PictureBox247.Click += handler;
             }
         }
 
@@ -180,12 +180,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox248_Click;
+                global::System.EventHandler handler = PictureBox248_Click;
                 if (_PictureBox248 != null)
-                    _PictureBox248.Click -= value1;
+                    _PictureBox248.Click -= handler;
                 _PictureBox248 = value;
                 if (_PictureBox248 != null)
-                    _PictureBox248.Click += value1;
+                    _PictureBox248.Click += handler;
             }
         }
 
@@ -197,12 +197,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox249_Click;
+                global::System.EventHandler handler = PictureBox249_Click;
                 if (_PictureBox249 != null)
-                    _PictureBox249.Click -= value1;
+                    _PictureBox249.Click -= handler;
                 _PictureBox249 = value;
                 if (_PictureBox249 != null)
-                    _PictureBox249.Click += value1;
+                    _PictureBox249.Click += handler;
             }
         }
 
@@ -214,12 +214,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox250_Click;
+                global::System.EventHandler handler = PictureBox250_Click;
                 if (_PictureBox250 != null)
-                    _PictureBox250.Click -= value1;
+                    _PictureBox250.Click -= handler;
                 _PictureBox250 = value;
                 if (_PictureBox250 != null)
-                    _PictureBox250.Click += value1;
+                    _PictureBox250.Click += handler;
             }
         }
 
@@ -231,12 +231,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox251_Click;
+                global::System.EventHandler handler = PictureBox251_Click;
                 if (_PictureBox251 != null)
-                    _PictureBox251.Click -= value1;
+                    _PictureBox251.Click -= handler;
                 _PictureBox251 = value;
                 if (_PictureBox251 != null)
-                    _PictureBox251.Click += value1;
+                    _PictureBox251.Click += handler;
             }
         }
 
@@ -248,12 +248,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox252_Click;
+                global::System.EventHandler handler = PictureBox252_Click;
                 if (_PictureBox252 != null)
-                    _PictureBox252.Click -= value1;
+                    _PictureBox252.Click -= handler;
                 _PictureBox252 = value;
                 if (_PictureBox252 != null)
-                    _PictureBox252.Click += value1;
+                    _PictureBox252.Click += handler;
             }
         }
 
@@ -265,12 +265,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox253_Click;
+                global::System.EventHandler handler = PictureBox253_Click;
                 if (_PictureBox253 != null)
-                    _PictureBox253.Click -= value1;
+                    _PictureBox253.Click -= handler;
                 _PictureBox253 = value;
                 if (_PictureBox253 != null)
-                    _PictureBox253.Click += value1;
+                    _PictureBox253.Click += handler;
             }
         }
 
@@ -282,12 +282,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox254_Click;
+                global::System.EventHandler handler = PictureBox254_Click;
                 if (_PictureBox254 != null)
-                    _PictureBox254.Click -= value1;
+                    _PictureBox254.Click -= handler;
                 _PictureBox254 = value;
                 if (_PictureBox254 != null)
-                    _PictureBox254.Click += value1;
+                    _PictureBox254.Click += handler;
             }
         }
 
@@ -299,12 +299,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox255_Click;
+                global::System.EventHandler handler = PictureBox255_Click;
                 if (_PictureBox255 != null)
-                    _PictureBox255.Click -= value1;
+                    _PictureBox255.Click -= handler;
                 _PictureBox255 = value;
                 if (_PictureBox255 != null)
-                    _PictureBox255.Click += value1;
+                    _PictureBox255.Click += handler;
             }
         }
 
@@ -316,12 +316,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox256_Click;
+                global::System.EventHandler handler = PictureBox256_Click;
                 if (_PictureBox256 != null)
-                    _PictureBox256.Click -= value1;
+                    _PictureBox256.Click -= handler;
                 _PictureBox256 = value;
                 if (_PictureBox256 != null)
-                    _PictureBox256.Click += value1;
+                    _PictureBox256.Click += handler;
             }
         }
 
@@ -333,12 +333,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox257_Click;
+                global::System.EventHandler handler = PictureBox257_Click;
                 if (_PictureBox257 != null)
-                    _PictureBox257.Click -= value1;
+                    _PictureBox257.Click -= handler;
                 _PictureBox257 = value;
                 if (_PictureBox257 != null)
-                    _PictureBox257.Click += value1;
+                    _PictureBox257.Click += handler;
             }
         }
 
@@ -350,12 +350,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox258_Click;
+                global::System.EventHandler handler = PictureBox258_Click;
                 if (_PictureBox258 != null)
-                    _PictureBox258.Click -= value1;
+                    _PictureBox258.Click -= handler;
                 _PictureBox258 = value;
                 if (_PictureBox258 != null)
-                    _PictureBox258.Click += value1;
+                    _PictureBox258.Click += handler;
             }
         }
 
@@ -367,12 +367,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox259_Click;
+                global::System.EventHandler handler = PictureBox259_Click;
                 if (_PictureBox259 != null)
-                    _PictureBox259.Click -= value1;
+                    _PictureBox259.Click -= handler;
                 _PictureBox259 = value;
                 if (_PictureBox259 != null)
-                    _PictureBox259.Click += value1;
+                    _PictureBox259.Click += handler;
             }
         }
 
@@ -384,12 +384,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox260_Click;
+                global::System.EventHandler handler = PictureBox260_Click;
                 if (_PictureBox260 != null)
-                    _PictureBox260.Click -= value1;
+                    _PictureBox260.Click -= handler;
                 _PictureBox260 = value;
                 if (_PictureBox260 != null)
-                    _PictureBox260.Click += value1;
+                    _PictureBox260.Click += handler;
             }
         }
 
@@ -401,12 +401,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox261_Click;
+                global::System.EventHandler handler = PictureBox261_Click;
                 if (_PictureBox261 != null)
-                    _PictureBox261.Click -= value1;
+                    _PictureBox261.Click -= handler;
                 _PictureBox261 = value;
                 if (_PictureBox261 != null)
-                    _PictureBox261.Click += value1;
+                    _PictureBox261.Click += handler;
             }
         }
 
@@ -418,12 +418,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox262_Click;
+                global::System.EventHandler handler = PictureBox262_Click;
                 if (_PictureBox262 != null)
-                    _PictureBox262.Click -= value1;
+                    _PictureBox262.Click -= handler;
                 _PictureBox262 = value;
                 if (_PictureBox262 != null)
-                    _PictureBox262.Click += value1;
+                    _PictureBox262.Click += handler;
             }
         }
 
@@ -435,12 +435,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox263_Click;
+                global::System.EventHandler handler = PictureBox263_Click;
                 if (_PictureBox263 != null)
-                    _PictureBox263.Click -= value1;
+                    _PictureBox263.Click -= handler;
                 _PictureBox263 = value;
                 if (_PictureBox263 != null)
-                    _PictureBox263.Click += value1;
+                    _PictureBox263.Click += handler;
             }
         }
 
@@ -452,12 +452,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox264_Click;
+                global::System.EventHandler handler = PictureBox264_Click;
                 if (_PictureBox264 != null)
-                    _PictureBox264.Click -= value1;
+                    _PictureBox264.Click -= handler;
                 _PictureBox264 = value;
                 if (_PictureBox264 != null)
-                    _PictureBox264.Click += value1;
+                    _PictureBox264.Click += handler;
             }
         }
 
@@ -469,12 +469,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox265_Click;
+                global::System.EventHandler handler = PictureBox265_Click;
                 if (_PictureBox265 != null)
-                    _PictureBox265.Click -= value1;
+                    _PictureBox265.Click -= handler;
                 _PictureBox265 = value;
                 if (_PictureBox265 != null)
-                    _PictureBox265.Click += value1;
+                    _PictureBox265.Click += handler;
             }
         }
 
@@ -486,12 +486,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox266_Click;
+                global::System.EventHandler handler = PictureBox266_Click;
                 if (_PictureBox266 != null)
-                    _PictureBox266.Click -= value1;
+                    _PictureBox266.Click -= handler;
                 _PictureBox266 = value;
                 if (_PictureBox266 != null)
-                    _PictureBox266.Click += value1;
+                    _PictureBox266.Click += handler;
             }
         }
 
@@ -503,12 +503,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox267_Click;
+                global::System.EventHandler handler = PictureBox267_Click;
                 if (_PictureBox267 != null)
-                    _PictureBox267.Click -= value1;
+                    _PictureBox267.Click -= handler;
                 _PictureBox267 = value;
                 if (_PictureBox267 != null)
-                    _PictureBox267.Click += value1;
+                    _PictureBox267.Click += handler;
             }
         }
 
@@ -520,12 +520,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox268_Click;
+                global::System.EventHandler handler = PictureBox268_Click;
                 if (_PictureBox268 != null)
-                    _PictureBox268.Click -= value1;
+                    _PictureBox268.Click -= handler;
                 _PictureBox268 = value;
                 if (_PictureBox268 != null)
-                    _PictureBox268.Click += value1;
+                    _PictureBox268.Click += handler;
             }
         }
 
@@ -537,12 +537,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox269_Click;
+                global::System.EventHandler handler = PictureBox269_Click;
                 if (_PictureBox269 != null)
-                    _PictureBox269.Click -= value1;
+                    _PictureBox269.Click -= handler;
                 _PictureBox269 = value;
                 if (_PictureBox269 != null)
-                    _PictureBox269.Click += value1;
+                    _PictureBox269.Click += handler;
             }
         }
 
@@ -554,12 +554,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox270_Click;
+                global::System.EventHandler handler = PictureBox270_Click;
                 if (_PictureBox270 != null)
-                    _PictureBox270.Click -= value1;
+                    _PictureBox270.Click -= handler;
                 _PictureBox270 = value;
                 if (_PictureBox270 != null)
-                    _PictureBox270.Click += value1;
+                    _PictureBox270.Click += handler;
             }
         }
 
@@ -571,12 +571,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox271_Click;
+                global::System.EventHandler handler = PictureBox271_Click;
                 if (_PictureBox271 != null)
-                    _PictureBox271.Click -= value1;
+                    _PictureBox271.Click -= handler;
                 _PictureBox271 = value;
                 if (_PictureBox271 != null)
-                    _PictureBox271.Click += value1;
+                    _PictureBox271.Click += handler;
             }
         }
 
@@ -588,12 +588,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox272_Click;
+                global::System.EventHandler handler = PictureBox272_Click;
                 if (_PictureBox272 != null)
-                    _PictureBox272.Click -= value1;
+                    _PictureBox272.Click -= handler;
                 _PictureBox272 = value;
                 if (_PictureBox272 != null)
-                    _PictureBox272.Click += value1;
+                    _PictureBox272.Click += handler;
             }
         }
 
@@ -605,12 +605,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox273_Click;
+                global::System.EventHandler handler = PictureBox273_Click;
                 if (_PictureBox273 != null)
-                    _PictureBox273.Click -= value1;
+                    _PictureBox273.Click -= handler;
                 _PictureBox273 = value;
                 if (_PictureBox273 != null)
-                    _PictureBox273.Click += value1;
+                    _PictureBox273.Click += handler;
             }
         }
 
@@ -622,12 +622,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox274_Click;
+                global::System.EventHandler handler = PictureBox274_Click;
                 if (_PictureBox274 != null)
-                    _PictureBox274.Click -= value1;
+                    _PictureBox274.Click -= handler;
                 _PictureBox274 = value;
                 if (_PictureBox274 != null)
-                    _PictureBox274.Click += value1;
+                    _PictureBox274.Click += handler;
             }
         }
 
@@ -639,12 +639,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox275_Click;
+                global::System.EventHandler handler = PictureBox275_Click;
                 if (_PictureBox275 != null)
-                    _PictureBox275.Click -= value1;
+                    _PictureBox275.Click -= handler;
                 _PictureBox275 = value;
                 if (_PictureBox275 != null)
-                    _PictureBox275.Click += value1;
+                    _PictureBox275.Click += handler;
             }
         }
 
@@ -656,12 +656,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox276_Click;
+                global::System.EventHandler handler = PictureBox276_Click;
                 if (_PictureBox276 != null)
-                    _PictureBox276.Click -= value1;
+                    _PictureBox276.Click -= handler;
                 _PictureBox276 = value;
                 if (_PictureBox276 != null)
-                    _PictureBox276.Click += value1;
+                    _PictureBox276.Click += handler;
             }
         }
 
@@ -673,12 +673,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox277_Click;
+                global::System.EventHandler handler = PictureBox277_Click;
                 if (_PictureBox277 != null)
-                    _PictureBox277.Click -= value1;
+                    _PictureBox277.Click -= handler;
                 _PictureBox277 = value;
                 if (_PictureBox277 != null)
-                    _PictureBox277.Click += value1;
+                    _PictureBox277.Click += handler;
             }
         }
 
@@ -690,12 +690,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox278_Click;
+                global::System.EventHandler handler = PictureBox278_Click;
                 if (_PictureBox278 != null)
-                    _PictureBox278.Click -= value1;
+                    _PictureBox278.Click -= handler;
                 _PictureBox278 = value;
                 if (_PictureBox278 != null)
-                    _PictureBox278.Click += value1;
+                    _PictureBox278.Click += handler;
             }
         }
 
@@ -707,12 +707,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox279_Click;
+                global::System.EventHandler handler = PictureBox279_Click;
                 if (_PictureBox279 != null)
-                    _PictureBox279.Click -= value1;
+                    _PictureBox279.Click -= handler;
                 _PictureBox279 = value;
                 if (_PictureBox279 != null)
-                    _PictureBox279.Click += value1;
+                    _PictureBox279.Click += handler;
             }
         }
 
@@ -724,12 +724,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox280_Click;
+                global::System.EventHandler handler = PictureBox280_Click;
                 if (_PictureBox280 != null)
-                    _PictureBox280.Click -= value1;
+                    _PictureBox280.Click -= handler;
                 _PictureBox280 = value;
                 if (_PictureBox280 != null)
-                    _PictureBox280.Click += value1;
+                    _PictureBox280.Click += handler;
             }
         }
 
@@ -741,12 +741,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox281_Click;
+                global::System.EventHandler handler = PictureBox281_Click;
                 if (_PictureBox281 != null)
-                    _PictureBox281.Click -= value1;
+                    _PictureBox281.Click -= handler;
                 _PictureBox281 = value;
                 if (_PictureBox281 != null)
-                    _PictureBox281.Click += value1;
+                    _PictureBox281.Click += handler;
             }
         }
 
@@ -758,12 +758,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox282_Click;
+                global::System.EventHandler handler = PictureBox282_Click;
                 if (_PictureBox282 != null)
-                    _PictureBox282.Click -= value1;
+                    _PictureBox282.Click -= handler;
                 _PictureBox282 = value;
                 if (_PictureBox282 != null)
-                    _PictureBox282.Click += value1;
+                    _PictureBox282.Click += handler;
             }
         }
 
@@ -775,12 +775,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox283_Click;
+                global::System.EventHandler handler = PictureBox283_Click;
                 if (_PictureBox283 != null)
-                    _PictureBox283.Click -= value1;
+                    _PictureBox283.Click -= handler;
                 _PictureBox283 = value;
                 if (_PictureBox283 != null)
-                    _PictureBox283.Click += value1;
+                    _PictureBox283.Click += handler;
             }
         }
 
@@ -792,12 +792,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox284_Click;
+                global::System.EventHandler handler = PictureBox284_Click;
                 if (_PictureBox284 != null)
-                    _PictureBox284.Click -= value1;
+                    _PictureBox284.Click -= handler;
                 _PictureBox284 = value;
                 if (_PictureBox284 != null)
-                    _PictureBox284.Click += value1;
+                    _PictureBox284.Click += handler;
             }
         }
 
@@ -809,12 +809,12 @@ namespace rpgmapmaker
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler value1 = PictureBox285_Click;
+                global::System.EventHandler handler = PictureBox285_Click;
                 if (_PictureBox285 != null)
-                    _PictureBox285.Click -= value1;
+                    _PictureBox285.Click -= handler;
                 _PictureBox285 = value;
                 if (_PictureBox285 != null)
-                    _PictureBox285.Click += value1;
+                    _PictureBox285.Click += handler;
             }
         }
     }

@@ -16,12 +16,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox286_Click);
+                var handler = new EventHandler(PictureBox286_Click);
                 if (_PictureBox286 != null)
-                    _PictureBox286.Click -= EventHandler;
+                    _PictureBox286.Click -= handler;
                 _PictureBox286 = value;
                 if (_PictureBox286 != null)
-                    _PictureBox286.Click += EventHandler;
+                    _PictureBox286.Click += handler;
             }
         }
 
@@ -36,12 +36,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox287_Click);
+                var handler = new EventHandler(PictureBox287_Click);
                 if (_PictureBox287 != null)
-                    _PictureBox287.Click -= EventHandler;
+                    _PictureBox287.Click -= handler;
                 _PictureBox287 = value;
                 if (_PictureBox287 != null)
-                    _PictureBox287.Click += EventHandler;
+                    _PictureBox287.Click += handler;
             }
         }
 
@@ -56,12 +56,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox288_Click);
+                var handler = new EventHandler(PictureBox288_Click);
                 if (_PictureBox288 != null)
-                    _PictureBox288.Click -= EventHandler;
+                    _PictureBox288.Click -= handler;
                 _PictureBox288 = value;
                 if (_PictureBox288 != null)
-                    _PictureBox288.Click += EventHandler;
+                    _PictureBox288.Click += handler;
             }
         }
 
@@ -76,12 +76,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox289_Click);
+                var handler = new EventHandler(PictureBox289_Click);
                 if (_PictureBox289 != null)
-                    _PictureBox289.Click -= EventHandler;
+                    _PictureBox289.Click -= handler;
                 _PictureBox289 = value;
                 if (_PictureBox289 != null)
-                    _PictureBox289.Click += EventHandler;
+                    _PictureBox289.Click += handler;
             }
         }
 
@@ -96,12 +96,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox290_Click);
+                var handler = new EventHandler(PictureBox290_Click);
                 if (_PictureBox290 != null)
-                    _PictureBox290.Click -= EventHandler;
+                    _PictureBox290.Click -= handler;
                 _PictureBox290 = value;
                 if (_PictureBox290 != null)
-                    _PictureBox290.Click += EventHandler;
+                    _PictureBox290.Click += handler;
             }
         }
 
@@ -116,12 +116,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox291_Click);
+                var handler = new EventHandler(PictureBox291_Click);
                 if (_PictureBox291 != null)
-                    _PictureBox291.Click -= EventHandler;
+                    _PictureBox291.Click -= handler;
                 _PictureBox291 = value;
                 if (_PictureBox291 != null)
-                    _PictureBox291.Click += EventHandler;
+                    _PictureBox291.Click += handler;
             }
         }
 
@@ -136,12 +136,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox292_Click);
+                var handler = new EventHandler(PictureBox292_Click);
                 if (_PictureBox292 != null)
-                    _PictureBox292.Click -= EventHandler;
+                    _PictureBox292.Click -= handler;
                 _PictureBox292 = value;
                 if (_PictureBox292 != null)
-                    _PictureBox292.Click += EventHandler;
+                    _PictureBox292.Click += handler;
             }
         }
 
@@ -156,12 +156,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox293_Click);
+                var handler = new EventHandler(PictureBox293_Click);
                 if (_PictureBox293 != null)
-                    _PictureBox293.Click -= EventHandler;
+                    _PictureBox293.Click -= handler;
                 _PictureBox293 = value;
                 if (_PictureBox293 != null)
-                    _PictureBox293.Click += EventHandler;
+                    _PictureBox293.Click += handler;
             }
         }
 
@@ -176,12 +176,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox294_Click);
+                var handler = new EventHandler(PictureBox294_Click);
                 if (_PictureBox294 != null)
-                    _PictureBox294.Click -= EventHandler;
+                    _PictureBox294.Click -= handler;
                 _PictureBox294 = value;
                 if (_PictureBox294 != null)
-                    _PictureBox294.Click += EventHandler;
+                    _PictureBox294.Click += handler;
             }
         }
 
@@ -196,12 +196,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox295_Click);
+                var handler = new EventHandler(PictureBox295_Click);
                 if (_PictureBox295 != null)
-                    _PictureBox295.Click -= EventHandler;
+                    _PictureBox295.Click -= handler;
                 _PictureBox295 = value;
                 if (_PictureBox295 != null)
-                    _PictureBox295.Click += EventHandler;
+                    _PictureBox295.Click += handler;
             }
         }
 
@@ -216,12 +216,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox296_Click);
+                var handler = new EventHandler(PictureBox296_Click);
                 if (_PictureBox296 != null)
-                    _PictureBox296.Click -= EventHandler;
+                    _PictureBox296.Click -= handler;
                 _PictureBox296 = value;
                 if (_PictureBox296 != null)
-                    _PictureBox296.Click += EventHandler;
+                    _PictureBox296.Click += handler;
             }
         }
 
@@ -236,12 +236,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox297_Click);
+                var handler = new EventHandler(PictureBox297_Click);
                 if (_PictureBox297 != null)
-                    _PictureBox297.Click -= EventHandler;
+                    _PictureBox297.Click -= handler;
                 _PictureBox297 = value;
                 if (_PictureBox297 != null)
-                    _PictureBox297.Click += EventHandler;
+                    _PictureBox297.Click += handler;
             }
         }
 
@@ -256,12 +256,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox298_Click);
+                var handler = new EventHandler(PictureBox298_Click);
                 if (_PictureBox298 != null)
-                    _PictureBox298.Click -= EventHandler;
+                    _PictureBox298.Click -= handler;
                 _PictureBox298 = value;
                 if (_PictureBox298 != null)
-                    _PictureBox298.Click += EventHandler;
+                    _PictureBox298.Click += handler;
             }
         }
 
@@ -276,12 +276,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox299_Click);
+                var handler = new EventHandler(PictureBox299_Click);
                 if (_PictureBox299 != null)
-                    _PictureBox299.Click -= EventHandler;
+                    _PictureBox299.Click -= handler;
                 _PictureBox299 = value;
                 if (_PictureBox299 != null)
-                    _PictureBox299.Click += EventHandler;
+                    _PictureBox299.Click += handler;
             }
         }
 
@@ -296,12 +296,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox300_Click);
+                var handler = new EventHandler(PictureBox300_Click);
                 if (_PictureBox300 != null)
-                    _PictureBox300.Click -= EventHandler;
+                    _PictureBox300.Click -= handler;
                 _PictureBox300 = value;
                 if (_PictureBox300 != null)
-                    _PictureBox300.Click += EventHandler;
+                    _PictureBox300.Click += handler;
             }
         }
 
@@ -316,12 +316,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox301_Click);
+                var handler = new EventHandler(PictureBox301_Click);
                 if (_PictureBox301 != null)
-                    _PictureBox301.Click -= EventHandler;
+                    _PictureBox301.Click -= handler;
                 _PictureBox301 = value;
                 if (_PictureBox301 != null)
-                    _PictureBox301.Click += EventHandler;
+                    _PictureBox301.Click += handler;
             }
         }
 
@@ -336,12 +336,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox302_Click);
+                var handler = new EventHandler(PictureBox302_Click);
                 if (_PictureBox302 != null)
-                    _PictureBox302.Click -= EventHandler;
+                    _PictureBox302.Click -= handler;
                 _PictureBox302 = value;
                 if (_PictureBox302 != null)
-                    _PictureBox302.Click += EventHandler;
+                    _PictureBox302.Click += handler;
             }
         }
 
@@ -356,12 +356,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox303_Click);
+                var handler = new EventHandler(PictureBox303_Click);
                 if (_PictureBox303 != null)
-                    _PictureBox303.Click -= EventHandler;
+                    _PictureBox303.Click -= handler;
                 _PictureBox303 = value;
                 if (_PictureBox303 != null)
-                    _PictureBox303.Click += EventHandler;
+                    _PictureBox303.Click += handler;
             }
         }
 
@@ -376,12 +376,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox304_Click);
+                var handler = new EventHandler(PictureBox304_Click);
                 if (_PictureBox304 != null)
-                    _PictureBox304.Click -= EventHandler;
+                    _PictureBox304.Click -= handler;
                 _PictureBox304 = value;
                 if (_PictureBox304 != null)
-                    _PictureBox304.Click += EventHandler;
+                    _PictureBox304.Click += handler;
             }
         }
 
@@ -396,12 +396,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox305_Click);
+                var handler = new EventHandler(PictureBox305_Click);
                 if (_PictureBox305 != null)
-                    _PictureBox305.Click -= EventHandler;
+                    _PictureBox305.Click -= handler;
                 _PictureBox305 = value;
                 if (_PictureBox305 != null)
-                    _PictureBox305.Click += EventHandler;
+                    _PictureBox305.Click += handler;
             }
         }
 
@@ -416,12 +416,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox306_Click);
+                var handler = new EventHandler(PictureBox306_Click);
                 if (_PictureBox306 != null)
-                    _PictureBox306.Click -= EventHandler;
+                    _PictureBox306.Click -= handler;
                 _PictureBox306 = value;
                 if (_PictureBox306 != null)
-                    _PictureBox306.Click += EventHandler;
+                    _PictureBox306.Click += handler;
             }
         }
 
@@ -436,12 +436,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox307_Click);
+                var handler = new EventHandler(PictureBox307_Click);
                 if (_PictureBox307 != null)
-                    _PictureBox307.Click -= EventHandler;
+                    _PictureBox307.Click -= handler;
                 _PictureBox307 = value;
                 if (_PictureBox307 != null)
-                    _PictureBox307.Click += EventHandler;
+                    _PictureBox307.Click += handler;
             }
         }
 
@@ -456,12 +456,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox308_Click);
+                var handler = new EventHandler(PictureBox308_Click);
                 if (_PictureBox308 != null)
-                    _PictureBox308.Click -= EventHandler;
+                    _PictureBox308.Click -= handler;
                 _PictureBox308 = value;
                 if (_PictureBox308 != null)
-                    _PictureBox308.Click += EventHandler;
+                    _PictureBox308.Click += handler;
             }
         }
 
@@ -476,12 +476,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox309_Click);
+                var handler = new EventHandler(PictureBox309_Click);
                 if (_PictureBox309 != null)
-                    _PictureBox309.Click -= EventHandler;
+                    _PictureBox309.Click -= handler;
                 _PictureBox309 = value;
                 if (_PictureBox309 != null)
-                    _PictureBox309.Click += EventHandler;
+                    _PictureBox309.Click += handler;
             }
         }
 
@@ -496,12 +496,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox310_Click);
+                var handler = new EventHandler(PictureBox310_Click);
                 if (_PictureBox310 != null)
-                    _PictureBox310.Click -= EventHandler;
+                    _PictureBox310.Click -= handler;
                 _PictureBox310 = value;
                 if (_PictureBox310 != null)
-                    _PictureBox310.Click += EventHandler;
+                    _PictureBox310.Click += handler;
             }
         }
 
@@ -516,12 +516,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox311_Click);
+                var handler = new EventHandler(PictureBox311_Click);
                 if (_PictureBox311 != null)
-                    _PictureBox311.Click -= EventHandler;
+                    _PictureBox311.Click -= handler;
                 _PictureBox311 = value;
                 if (_PictureBox311 != null)
-                    _PictureBox311.Click += EventHandler;
+                    _PictureBox311.Click += handler;
             }
         }
 
@@ -536,12 +536,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox312_Click);
+                var handler = new EventHandler(PictureBox312_Click);
                 if (_PictureBox312 != null)
-                    _PictureBox312.Click -= EventHandler;
+                    _PictureBox312.Click -= handler;
                 _PictureBox312 = value;
                 if (_PictureBox312 != null)
-                    _PictureBox312.Click += EventHandler;
+                    _PictureBox312.Click += handler;
             }
         }
 
@@ -556,12 +556,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox313_Click);
+                var handler = new EventHandler(PictureBox313_Click);
                 if (_PictureBox313 != null)
-                    _PictureBox313.Click -= EventHandler;
+                    _PictureBox313.Click -= handler;
                 _PictureBox313 = value;
                 if (_PictureBox313 != null)
-                    _PictureBox313.Click += EventHandler;
+                    _PictureBox313.Click += handler;
             }
         }
 
@@ -576,12 +576,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox314_Click);
+                var handler = new EventHandler(PictureBox314_Click);
                 if (_PictureBox314 != null)
-                    _PictureBox314.Click -= EventHandler;
+                    _PictureBox314.Click -= handler;
                 _PictureBox314 = value;
                 if (_PictureBox314 != null)
-                    _PictureBox314.Click += EventHandler;
+                    _PictureBox314.Click += handler;
             }
         }
 
@@ -596,12 +596,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox315_Click);
+                var handler = new EventHandler(PictureBox315_Click);
                 if (_PictureBox315 != null)
-                    _PictureBox315.Click -= EventHandler;
+                    _PictureBox315.Click -= handler;
                 _PictureBox315 = value;
                 if (_PictureBox315 != null)
-                    _PictureBox315.Click += EventHandler;
+                    _PictureBox315.Click += handler;
             }
         }
 
@@ -616,12 +616,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox316_Click);
+                var handler = new EventHandler(PictureBox316_Click);
                 if (_PictureBox316 != null)
-                    _PictureBox316.Click -= EventHandler;
+                    _PictureBox316.Click -= handler;
                 _PictureBox316 = value;
                 if (_PictureBox316 != null)
-                    _PictureBox316.Click += EventHandler;
+                    _PictureBox316.Click += handler;
             }
         }
 
@@ -636,12 +636,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox317_Click);
+                var handler = new EventHandler(PictureBox317_Click);
                 if (_PictureBox317 != null)
-                    _PictureBox317.Click -= EventHandler;
+                    _PictureBox317.Click -= handler;
                 _PictureBox317 = value;
                 if (_PictureBox317 != null)
-                    _PictureBox317.Click += EventHandler;
+                    _PictureBox317.Click += handler;
             }
         }
 
@@ -656,12 +656,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox318_Click);
+                var handler = new EventHandler(PictureBox318_Click);
                 if (_PictureBox318 != null)
-                    _PictureBox318.Click -= EventHandler;
+                    _PictureBox318.Click -= handler;
                 _PictureBox318 = value;
                 if (_PictureBox318 != null)
-                    _PictureBox318.Click += EventHandler;
+                    _PictureBox318.Click += handler;
             }
         }
 
@@ -676,12 +676,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox319_Click);
+                var handler = new EventHandler(PictureBox319_Click);
                 if (_PictureBox319 != null)
-                    _PictureBox319.Click -= EventHandler;
+                    _PictureBox319.Click -= handler;
                 _PictureBox319 = value;
                 if (_PictureBox319 != null)
-                    _PictureBox319.Click += EventHandler;
+                    _PictureBox319.Click += handler;
             }
         }
 
@@ -696,12 +696,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox320_Click);
+                var handler = new EventHandler(PictureBox320_Click);
                 if (_PictureBox320 != null)
-                    _PictureBox320.Click -= EventHandler;
+                    _PictureBox320.Click -= handler;
                 _PictureBox320 = value;
                 if (_PictureBox320 != null)
-                    _PictureBox320.Click += EventHandler;
+                    _PictureBox320.Click += handler;
             }
         }
 
@@ -716,12 +716,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox321_Click);
+                var handler = new EventHandler(PictureBox321_Click);
                 if (_PictureBox321 != null)
-                    _PictureBox321.Click -= EventHandler;
+                    _PictureBox321.Click -= handler;
                 _PictureBox321 = value;
                 if (_PictureBox321 != null)
-                    _PictureBox321.Click += EventHandler;
+                    _PictureBox321.Click += handler;
             }
         }
 
@@ -736,12 +736,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox322_Click);
+                var handler = new EventHandler(PictureBox322_Click);
                 if (_PictureBox322 != null)
-                    _PictureBox322.Click -= EventHandler;
+                    _PictureBox322.Click -= handler;
                 _PictureBox322 = value;
                 if (_PictureBox322 != null)
-                    _PictureBox322.Click += EventHandler;
+                    _PictureBox322.Click += handler;
             }
         }
 
@@ -756,12 +756,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox323_Click);
+                var handler = new EventHandler(PictureBox323_Click);
                 if (_PictureBox323 != null)
-                    _PictureBox323.Click -= EventHandler;
+                    _PictureBox323.Click -= handler;
                 _PictureBox323 = value;
                 if (_PictureBox323 != null)
-                    _PictureBox323.Click += EventHandler;
+                    _PictureBox323.Click += handler;
             }
         }
 
@@ -776,12 +776,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox324_Click);
+                var handler = new EventHandler(PictureBox324_Click);
                 if (_PictureBox324 != null)
-                    _PictureBox324.Click -= EventHandler;
+                    _PictureBox324.Click -= handler;
                 _PictureBox324 = value;
                 if (_PictureBox324 != null)
-                    _PictureBox324.Click += EventHandler;
+                    _PictureBox324.Click += handler;
             }
         }
 
@@ -796,12 +796,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox325_Click);
+                var handler = new EventHandler(PictureBox325_Click);
                 if (_PictureBox325 != null)
-                    _PictureBox325.Click -= EventHandler;
+                    _PictureBox325.Click -= handler;
                 _PictureBox325 = value;
                 if (_PictureBox325 != null)
-                    _PictureBox325.Click += EventHandler;
+                    _PictureBox325.Click += handler;
             }
         }
 
@@ -816,12 +816,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox326_Click);
+                var handler = new EventHandler(PictureBox326_Click);
                 if (_PictureBox326 != null)
-                    _PictureBox326.Click -= EventHandler;
+                    _PictureBox326.Click -= handler;
                 _PictureBox326 = value;
                 if (_PictureBox326 != null)
-                    _PictureBox326.Click += EventHandler;
+                    _PictureBox326.Click += handler;
             }
         }
 
@@ -836,12 +836,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox327_Click);
+                var handler = new EventHandler(PictureBox327_Click);
                 if (_PictureBox327 != null)
-                    _PictureBox327.Click -= EventHandler;
+                    _PictureBox327.Click -= handler;
                 _PictureBox327 = value;
                 if (_PictureBox327 != null)
-                    _PictureBox327.Click += EventHandler;
+                    _PictureBox327.Click += handler;
             }
         }
 
@@ -856,12 +856,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox328_Click);
+                var handler = new EventHandler(PictureBox328_Click);
                 if (_PictureBox328 != null)
-                    _PictureBox328.Click -= EventHandler;
+                    _PictureBox328.Click -= handler;
                 _PictureBox328 = value;
                 if (_PictureBox328 != null)
-                    _PictureBox328.Click += EventHandler;
+                    _PictureBox328.Click += handler;
             }
         }
 
@@ -876,12 +876,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox329_Click);
+                var handler = new EventHandler(PictureBox329_Click);
                 if (_PictureBox329 != null)
-                    _PictureBox329.Click -= EventHandler;
+                    _PictureBox329.Click -= handler;
                 _PictureBox329 = value;
                 if (_PictureBox329 != null)
-                    _PictureBox329.Click += EventHandler;
+                    _PictureBox329.Click += handler;
             }
         }
 
@@ -896,12 +896,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox330_Click);
+                var handler = new EventHandler(PictureBox330_Click);
                 if (_PictureBox330 != null)
-                    _PictureBox330.Click -= EventHandler;
+                    _PictureBox330.Click -= handler;
                 _PictureBox330 = value;
                 if (_PictureBox330 != null)
-                    _PictureBox330.Click += EventHandler;
+                    _PictureBox330.Click += handler;
             }
         }
 
@@ -916,12 +916,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox331_Click);
+                var handler = new EventHandler(PictureBox331_Click);
                 if (_PictureBox331 != null)
-                    _PictureBox331.Click -= EventHandler;
+                    _PictureBox331.Click -= handler;
                 _PictureBox331 = value;
                 if (_PictureBox331 != null)
-                    _PictureBox331.Click += EventHandler;
+                    _PictureBox331.Click += handler;
             }
         }
 
@@ -936,12 +936,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox332_Click);
+                var handler = new EventHandler(PictureBox332_Click);
                 if (_PictureBox332 != null)
-                    _PictureBox332.Click -= EventHandler;
+                    _PictureBox332.Click -= handler;
                 _PictureBox332 = value;
                 if (_PictureBox332 != null)
-                    _PictureBox332.Click += EventHandler;
+                    _PictureBox332.Click += handler;
             }
         }
 
@@ -956,12 +956,12 @@ namespace rpgmapmaker
             set
 
             {
-                var EventHandler = new EventHandler(PictureBox333_Click);
+                var handler = new EventHandler(PictureBox333_Click);
                 if (_PictureBox333 != null)
-                    _PictureBox333.Click -= EventHandler;
+                    _PictureBox333.Click -= handler;
                 _PictureBox333 = value;
                 if (_PictureBox333 != null)
-                    _PictureBox333.Click += EventHandler;
+                    _PictureBox333.Click += handler;
             }
         }
     }
