@@ -4,7 +4,6 @@ namespace rpgmapmaker
     using System.Diagnostics;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using Microsoft.VisualBasic.CompilerServices;
     
     
     public partial class Form1 : System.Windows.Forms.Form
